@@ -1,0 +1,11 @@
+using HMS.Entities;
+
+namespace HMS.DAL.Interface
+{
+    public interface IBranchDAl
+    {
+        bool Add(Branch branch);
+        bool Update(Branch branch);
+        bool Delete(Branch branch);
+    }
+}

@@ -1,0 +1,10 @@
+using HMS.Entities;
+
+namespace HMS.DAL.Interface
+{
+    public interface IStaffQualificationDAL
+    {
+        bool Add(StaffQualification staffQualification);
+        bool Update(StaffQualification staffQualification);
+    }
+}
