@@ -9,7 +9,13 @@ if ! command -v pg_ctlcluster >/dev/null; then
 fi
 version=$(ls /usr/lib/postgresql | sort -V | tail -n 1)
 pg_lsclusters -h | grep -q "^$version main" || pg_createcluster "$version" main
-pg_ctlcluster "$version" main status >/dev/null || pg_ctlcluster "$version" main start
+if ! pg_isready -q; then
+    # A killed server leaves its lock files behind, and their PID may now belong to another process.
+    for lock in "/var/lib/postgresql/$version/main/postmaster.pid" /var/run/postgresql/.s.PGSQL.5432.lock; do
+        if [ -f "$lock" ] && ! grep -qa postgres "/proc/$(head -n 1 "$lock")/cmdline" 2>/dev/null; then rm -f "$lock"; fi
+    done
+    pg_ctlcluster "$version" main start
+fi
 as_postgres() { runuser -u postgres -- psql -v ON_ERROR_STOP=1 -tAc "$1"; }
 [ -n "$(as_postgres "SELECT 1 FROM pg_roles WHERE rolname = 'hms'")" ] || as_postgres "CREATE ROLE hms LOGIN PASSWORD 'hms'"
 [ -n "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = 'hms'")" ] || as_postgres "CREATE DATABASE hms OWNER hms"
